@@ -1,0 +1,7 @@
+namespace PribeRa.Common.Validate
+{
+    public interface IValidatable
+    {
+        ValidateResult Validate();
+    }
+}

@@ -21,7 +21,7 @@ namespace PribeRa.Common.Validate
         {
             get { return _ErrorMessage; }
         }
-        internal ValidateResult(bool isValidated, string[] errorMessage)
+        public ValidateResult(bool isValidated, string[] errorMessage)
         {
             _IsValidated = isValidated;
             _ErrorMessage = errorMessage;
